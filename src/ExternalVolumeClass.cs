@@ -1991,5 +1991,13 @@ namespace SellaVia
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool IVolume5.IsID([In, MarshalAs(UnmanagedType.BStr)] string ID);
+
+        /// <summary>
+        /// The volume events. A handler added here reaches the _IVolumeEvents_EventProvider that
+        /// _IVolumeEvents_Event names, which advises a sink on this object's connection point.
+        /// </summary>
+        public virtual extern event _IVolumeEvents_ImageAddedEventHandler ImageAdded;
+        public virtual extern event _IVolumeEvents_DeleteImageEventHandler DeleteImage;
+        public virtual extern event _IVolumeEvents_ConsolidateImageEventHandler ConsolidateImage;
     }
 }

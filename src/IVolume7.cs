@@ -18,7 +18,7 @@ namespace SellaVia
             // InternalCall on a ComImport member means the body comes from the COM object through
             // the runtime. The same applies to every accessor below. FHidden only hides the member
             // from type-library browsers; callers can still invoke it.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1025)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
@@ -32,13 +32,13 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1026)]
         string FileSystem
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1026)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             // The In attribute marks the value as travelling into the COM object only; nothing is
             // copied back to the caller.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1026)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -52,10 +52,10 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1027)]
         bool System
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1027)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1027)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -68,11 +68,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1028)]
         string HistoryFile
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1028)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1028)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -82,11 +82,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1029)]
         string Label
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1029)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1029)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -96,11 +96,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1030)]
         string Machine
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1030)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1030)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -113,11 +113,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1031)]
         string MountPoint
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1031)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1031)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -131,7 +131,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1032)]
         string ID
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1032)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
@@ -144,10 +144,10 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1033)]
         bool Valid
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1033)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1033)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -162,7 +162,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1034)]
         object ImagesEnum
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1034)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -176,7 +176,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1036)]
         SellaVia.Image LastImage
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1036)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -192,7 +192,7 @@ namespace SellaVia
         {
             // The result is marshaled as a COM interface pointer to an Image. Whether an unknown
             // ImageID gives null or a COM error depends on the COM object.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1037)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -207,10 +207,10 @@ namespace SellaVia
         {
             // SizeMB and FreeSpaceMB are 32-bit signed counts in megabytes. 2147483647 MB, about 2
             // PB, is the most they can hold. Size (1061) and FreeSpace (1062) are 64-bit unsigned.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1035)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1035)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -223,10 +223,10 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1038)]
         int FreeSpaceMB
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1038)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1038)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -240,7 +240,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1039)]
         [global::System.Runtime.CompilerServices.SpecialName()]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         SellaVia.Image get_ImageByFilename([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Filename);
 
@@ -251,7 +251,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1040)]
         int State
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1040)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
@@ -260,11 +260,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1041)]
         bool Imaging
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1041)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1041)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -274,11 +274,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1042)]
         bool Waiting
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1042)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1042)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -288,10 +288,10 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1043)]
         bool Mounted
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1043)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1043)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -303,7 +303,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1044)]
         string DisplayName
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1044)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
@@ -315,7 +315,7 @@ namespace SellaVia
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1045)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddImage([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] SellaVia.Image pImage);
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace SellaVia
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1046)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RemoveImage([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ImageID);
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace SellaVia
         /// a COM error HRESULT, which surfaces as an exception.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1047)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ValidateProperties();
 
         /// <summary>
@@ -339,7 +339,7 @@ namespace SellaVia
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1048)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CopySystemInfo([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] SellaVia.IVolume pVol);
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1049)]
         object Images
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1049)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
@@ -358,11 +358,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1050)]
         string Type
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1050)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1050)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -375,10 +375,10 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1051)]
         bool Hidden
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1051)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1051)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -390,10 +390,10 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1052)]
         bool Active
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1052)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1052)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -406,7 +406,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1053)]
         object Segments
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1053)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -419,18 +419,18 @@ namespace SellaVia
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1054)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddSegment([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] SellaVia.Segment Segment);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(1055)]
         string ObjectId
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1055)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1055)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -445,11 +445,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1056)]
         int FileSystemId
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1056)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1056)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -462,7 +462,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1057)]
         string GeneratedFilename
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1057)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
@@ -474,11 +474,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1058)]
         string TrackingJob
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1058)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1058)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -491,7 +491,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1059)]
         string IncrementalParent
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1059)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -501,12 +501,12 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1060)]
         string PartitionOrientedType
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1060)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1060)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -522,11 +522,11 @@ namespace SellaVia
         {
             // Size is 64-bit unsigned, so it cannot go negative. Subtracting a larger value from
             // it in managed code wraps around instead of giving a negative result.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1061)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1061)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -540,11 +540,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1062)]
         ulong FreeSpace
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1062)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1062)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -558,7 +558,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1063)]
         object Constants
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1063)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
@@ -570,7 +570,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1064)]
         [global::System.Runtime.CompilerServices.SpecialName()]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int get_IncrementalIndex([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ImageID);
 
         /// <summary>
@@ -581,7 +581,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1065)]
         object ActiveImageSet
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1065)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
@@ -594,7 +594,7 @@ namespace SellaVia
         /// This is only used by CARE/InitializeHistory commands.
         /// </remarks>
         [global::System.Runtime.InteropServices.DispIdAttribute(1066)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CleanHistory();
 
         /// <summary>
@@ -604,11 +604,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1067)]
         ulong MinSize
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1067)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1067)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -618,11 +618,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1068)]
         ulong PartSize
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1068)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1068)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -635,7 +635,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1069)]
         string OldID
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1069)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
@@ -644,12 +644,12 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1070)]
         string SnappedObjectId
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1070)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1070)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -665,7 +665,7 @@ namespace SellaVia
         {
             // SaveBackupHistory has only a setter, so C# cannot read it back through this
             // interface. Track the value elsewhere if it is needed later.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1071)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -677,7 +677,7 @@ namespace SellaVia
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1072)]
         [global::System.Runtime.CompilerServices.SpecialName()]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         object get_ImageSet([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ImageID);
 
@@ -686,7 +686,7 @@ namespace SellaVia
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1073)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ConsolidateHistory([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string BeginImage, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string EndImage);
 
         /// <summary>
@@ -696,7 +696,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1074)]
         [global::System.Runtime.CompilerServices.SpecialName()]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         object get_ImagesToConsolidate([global::System.Runtime.InteropServices.InAttribute()] SellaVia.eCONSOLIDATE_FREQUENCY ConsolidateFrequency, [global::System.Runtime.InteropServices.InAttribute()] System.DateTime LastConsolidate);
 
@@ -708,10 +708,10 @@ namespace SellaVia
         {
             // IsDomainController is a stored flag with a setter. Setting it does not check the
             // machine.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1075)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1075)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -726,7 +726,7 @@ namespace SellaVia
             // AddActiveDirectoryVolumeId has only a setter, so each assignment is the whole of the
             // add operation. Reading the list back goes through ActiveDirectoryVolumeCount and the
             // Reset/Next/ActiveDirectoryVolumeId members.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1076)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -739,7 +739,7 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1077)]
         int ActiveDirectoryVolumeCount
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1077)]
             get;
         }
@@ -749,7 +749,7 @@ namespace SellaVia
         /// this interface, since it would also change the vtable layout.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1079)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ResetIterationForActiveDirectoryVolumeIds();
 
         /// <summary>
@@ -757,7 +757,7 @@ namespace SellaVia
         /// inside the COM object. Every caller sharing this object shares that position.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1080)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void NextActiveDirectoryVolumeId();
 
         /// <summary>
@@ -768,7 +768,7 @@ namespace SellaVia
         {
             // ActiveDirectoryVolumeId is read-only and takes no index. What it returns depends on
             // the position left by ResetIteration and Next.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1081)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
@@ -780,7 +780,7 @@ namespace SellaVia
         /// are valid only if the call returns without a COM error.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1082)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DeleteOldestImageSet([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string pDrive, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] out object pImageFilesDeleted, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string pJobID, out System.DateTime pdate, out ulong pi64Size);
 
         /// <summary>
@@ -791,11 +791,11 @@ namespace SellaVia
         {
             // OSVersion and OSServicePackVersion are free-form strings stored on the volume.
             // Nothing here parses or checks their format.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1083)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1083)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -808,11 +808,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1084)]
         string OSServicePackVersion
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1084)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1084)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -827,10 +827,10 @@ namespace SellaVia
         {
             // IsExchangeServer, ExchangeServerVersion and ExchangeServerServicePackVersion are set
             // independently of each other.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1085)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1085)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -842,11 +842,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1086)]
         string ExchangeServerVersion
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1086)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1086)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -859,11 +859,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1087)]
         string ExchangeServerServicePackVersion
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1087)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1087)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -883,7 +883,7 @@ namespace SellaVia
         /// </remarks>
         [global::System.Runtime.InteropServices.DispIdAttribute(1088)]
         [global::System.Runtime.CompilerServices.SpecialName()]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         object get_ImagesEx([global::System.Runtime.InteropServices.InAttribute()] SellaVia.eIMAGE_FILTER nImageFilter);
 
@@ -903,10 +903,10 @@ namespace SellaVia
         {
             // The remarks above describe the set-before and clear-after protocol. Changing the
             // order of those writes around imaging changes what a restart finds.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1089)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1089)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -918,10 +918,10 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1090)]
         bool Dynamic
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1090)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1090)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -934,10 +934,10 @@ namespace SellaVia
         int EstMaxIncCount
         {
             // EstMaxIncCount is a signed 32-bit estimate. Nothing here prevents negative values.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1091)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1091)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -952,7 +952,7 @@ namespace SellaVia
         ///         image sets use the advanced editor (ShowObjectEditor).  This command has caused many image chains to be destroyed. 
         /// </remarks>
         [global::System.Runtime.InteropServices.DispIdAttribute(1092)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RemoveImageSet([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ImageID);
 
         /// <summary>
@@ -960,7 +960,7 @@ namespace SellaVia
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1093)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         SellaVia.IVolume Copy();
 
@@ -968,7 +968,7 @@ namespace SellaVia
         /// Determines whether a device/Location is a valid Folder Location for backups
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1094)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsBackupLocation([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] SellaVia.IFolderLocation Location);
 
         /// <summary>
@@ -977,11 +977,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1095)]
         string GenericID
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1095)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1095)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -994,7 +994,7 @@ namespace SellaVia
         ///             
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1096)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsID([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ID);
 
         /// <summary>
@@ -1004,10 +1004,10 @@ namespace SellaVia
         bool IsCSVType
         {
             // IsCSVType is a stored, settable flag.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1097)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1097)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -1019,11 +1019,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1098)]
         string PlatformVolumeName
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1098)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1098)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -1036,11 +1036,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1099)]
         string SVHDHostingVolumeGuid
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1099)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1099)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -1056,11 +1056,11 @@ namespace SellaVia
             // VolumeTagInclusive and VolumeTagExclusive are separate semicolon-separated strings.
             // Nothing here prevents the same GUID from appearing in both, for example "A;B" and
             // "B".
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1100)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1100)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -1073,11 +1073,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1101)]
         string VolumeTagExclusive
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1101)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1101)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -1091,10 +1091,10 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1102)]
         bool Snapable
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1102)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1102)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -1106,11 +1106,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1103)]
         string UsageType
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1103)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1103)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -1123,11 +1123,11 @@ namespace SellaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1104)]
         string VolDiskLayoutType
         {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1104)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1104)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -1143,10 +1143,10 @@ namespace SellaVia
             // VolumeFirmwareType uses the eVOLUME_FIRMWARE_TYPE enum, which marshals as its
             // underlying integer. The remark ties it to a GPT layout, but the setter accepts any
             // value whatever VolDiskLayoutType holds.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1105)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1105)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
@@ -1156,21 +1156,21 @@ namespace SellaVia
         /// Removes specified image set w/ optional forced deletion
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1106)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RemoveImageSetEx([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ImageID, [global::System.Runtime.InteropServices.InAttribute()] bool bForceDelete);
 
         /// <summary>
         /// Remove specified image w/ optional forced deletion
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1107)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RemoveImageEx([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ImageID, [global::System.Runtime.InteropServices.InAttribute()] bool bForceDelete);
 
         /// <summary>
         /// Consolidates specified history w/ optional forced deletion
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1108)]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ConsolidateHistoryEx([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string BeginImage, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string EndImage, [global::System.Runtime.InteropServices.InAttribute()] bool bForceDelete);
     }
 }

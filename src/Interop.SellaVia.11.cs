@@ -342,5 +342,13 @@ namespace SellaVia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveImageJob(
                         [MarshalAs(UnmanagedType.BStr)] [In()] string JobID);
+        
+        /// <summary>
+        /// The image job container events, joined through _IImageJobContainerEvents_Event to its
+        /// provider.
+        /// </summary>
+        public virtual extern event _IImageJobContainerEvents_ImageJobAddedEventHandler ImageJobAdded;
+        public virtual extern event _IImageJobContainerEvents_DeleteImageJobEventHandler DeleteImageJob;
+        public virtual extern event _IImageJobContainerEvents_ImageJobChangedEventHandler ImageJobChanged;
     }
 }

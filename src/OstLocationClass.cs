@@ -217,6 +217,32 @@ namespace SellaVia {
          set;
       }
 
+      extern string INetworkLocation3.DisplayPath {
+         [MethodImpl(MethodImplOptions.InternalCall), DispId(5124)]
+         [return: MarshalAs(UnmanagedType.BStr)]
+         get;
+         [MethodImpl(MethodImplOptions.InternalCall), DispId(5124)]
+         [param: MarshalAs(UnmanagedType.BStr), In]
+         set;
+      }
+
+      extern string INetworkLocation3.HexEncryptedPassword {
+         [MethodImpl(MethodImplOptions.InternalCall), DispId(5125)]
+         [return: MarshalAs(UnmanagedType.BStr)]
+         get;
+         [MethodImpl(MethodImplOptions.InternalCall), DispId(5125)]
+         [param: MarshalAs(UnmanagedType.BStr), In]
+         set;
+      }
+
+      extern bool INetworkLocation3.IsDedupeLocation {
+         [MethodImpl(MethodImplOptions.InternalCall), DispId(5127)]
+         get;
+         [MethodImpl(MethodImplOptions.InternalCall), DispId(5127)]
+         [param: In]
+         set;
+      }
+
       extern string INetworkLocation2.Name {
          [MethodImpl(MethodImplOptions.InternalCall)]
          [return: MarshalAs(UnmanagedType.BStr)]

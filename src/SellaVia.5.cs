@@ -185,6 +185,34 @@ namespace SellaVia {
             set;
         }
         
+        extern string IFolderLocation3.DisplayPath {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3332)]
+            [return: MarshalAsAttribute(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3332)]
+            [param: In()]
+            [param: MarshalAsAttribute(UnmanagedType.BStr)]
+            set;
+        }
+        
+        extern string IFolderLocation3.GUIDValue {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3333)]
+            [return: MarshalAsAttribute(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3333)]
+            [param: In()]
+            [param: MarshalAsAttribute(UnmanagedType.BStr)]
+            set;
+        }
+        
+        extern bool IFolderLocation3.IsDedupeLocation {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3335)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3335)]
+            [param: In()]
+            set;
+        }
+        
         /// <summary>
         /// IFolderLocation2 adds DisplayPath and GUIDValue after the shared members, so its vtable
         /// is longer than IImageLocation's. Members must stay in the declared order for the slots

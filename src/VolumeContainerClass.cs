@@ -138,5 +138,11 @@ namespace SellaVia
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1550)] [return: MarshalAs(UnmanagedType.Interface)]
 		virtual public extern IVolume GetVolumeByOldID([MarshalAs(UnmanagedType.BStr)] string OldID);
 
+		/// <summary>
+		/// The volume container events, joined through _IVolumeContainerEvents_Event to its provider.
+		/// </summary>
+		virtual public extern event _IVolumeContainerEvents_VolumeAddedEventHandler VolumeAdded;
+		virtual public extern event _IVolumeContainerEvents_VolumeDeletedEventHandler VolumeDeleted;
+
 	}
 }

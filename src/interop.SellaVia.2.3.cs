@@ -100,6 +100,9 @@ namespace SellaVia
         /// build it themselves.
         /// </summary>
         extern string INetworkLocation3.EncryptedPassword { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        extern string INetworkLocation3.DisplayPath { [MethodImpl(MethodImplOptions.InternalCall), DispId(5124)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5124)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        extern string INetworkLocation3.HexEncryptedPassword { [MethodImpl(MethodImplOptions.InternalCall), DispId(5125)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5125)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        extern bool INetworkLocation3.IsDedupeLocation { [MethodImpl(MethodImplOptions.InternalCall), DispId(5127)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5127)] [param: In] set; }
         extern string INetworkLocation2.Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern string INetworkLocation2.DisplayName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern string INetworkLocation2.NextFilename { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
