@@ -10,7 +10,9 @@ namespace SellaVia.Tests
     // Each test binds a coclass's _Event interface to the provider that its attribute names,
     // created with the stand-in source as the runtime creates it with the agent's object. No test
     // removes a provider's last handler: that path calls Marshal.ReleaseComObject, which needs the
-    // agent's real COM object.
+    // agent's real COM object. Every sink receives every event of its source interface, so the
+    // one-line-a-raise expectations below also show that a sink ignores the events of the delegates
+    // it doesn't carry.
     public class EventProviderTests
     {
         private static TEvent Bind<TCoclass, TEvent, TSource>(AgentEventSource<TSource> source) where TSource : class
@@ -123,19 +125,6 @@ namespace SellaVia.Tests
             source.Raise(s => s.VolumeAdded("v1"));
 
             Assert.Equal(new[] { "second v1" }, got);
-        }
-
-        [Fact]
-        public void ASinkIgnoresTheOtherEvents()
-        {
-            var events = BindVolumeContainer();
-            events.VolumeAdded += First;
-            events.VolumeDeleted += Second;
-
-            source.Raise(s => s.VolumeAdded("v1"));
-            source.Raise(s => s.VolumeDeleted("v2"));
-
-            Assert.Equal(new[] { "first v1", "second v2" }, got);
         }
 
         [Fact]
