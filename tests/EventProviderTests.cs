@@ -43,9 +43,7 @@ namespace SellaVia.Tests
         [Fact]
         public void VolumeContainerEventsReachTheirHandlers()
         {
-            var source = new AgentEventSource<_IVolumeContainerEvents>();
-            var events = Bind<VolumeContainer, _IVolumeContainerEvents_Event, _IVolumeContainerEvents>(source);
-            var got = new List<string>();
+            var events = BindVolumeContainer();
             events.VolumeAdded += id => got.Add("added " + id);
             events.VolumeDeleted += id => got.Add("deleted " + id);
 
