@@ -8,6 +8,18 @@ namespace SellaVia
     [ComImport, Guid("C63C0C5B-BC2E-4043-AFCB-2C290B5832F3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CommandFileClass : ICommandFile, CommandFile, ICommandFile2, ICommandFile3, ICommandFile4
     {
+        [DispId(2049)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]  get; [param: In, MarshalAs(UnmanagedType.BStr)]  [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(2050)]
+        public virtual extern string Filename { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]  get; [param: In, MarshalAs(UnmanagedType.BStr)]  [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(2051)]
+        public virtual extern string Folder { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]  get; [param: In, MarshalAs(UnmanagedType.BStr)]  [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(2052)]
+        public virtual extern int Timeout { [MethodImpl(MethodImplOptions.InternalCall)]  get; [param: In]  [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
         /// <summary>
         /// Public Validate and Execute carry explicit DispIds so late-bound callers reach the same
         /// dispatch slots; changing 2053 or 2054 breaks callers that invoke by DispId.

@@ -13,6 +13,46 @@ using System.Runtime.InteropServices;
 [ComImport]
 public class DiskClass : IDisk, Disk, IDisk2
 {
+    [DispId(0x1101)]
+    public virtual extern string ID
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [param: In, MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    [DispId(0x1102)]
+    public virtual extern ulong Size
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        set;
+    }
+
+    [DispId(0x1103)]
+    public virtual extern Segment ExtendedPartition
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In, MarshalAs(UnmanagedType.Interface)]
+        set;
+    }
+
+    [DispId(0x1104)]
+    public virtual extern object Segments
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        get;
+    }
+
     /// <summary>
     /// The segment is passed as a COM interface pointer, so it must be a COM-visible Segment object
     /// rather than an arbitrary managed instance.

@@ -75,6 +75,322 @@ namespace SellaVia
         public virtual extern void Unlock();
 
         /// <summary>
+        /// Public like the methods above, these properties serve IImageJob, the default interface,
+        /// and keep its DispIds.
+        /// </summary>
+        [DispId(0x101)]
+        public virtual extern string Description
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(0x102)]
+        public virtual extern eIMAGE_REASON Reason
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x103)]
+        public virtual extern eIMAGE_TYPE Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x104)]
+        public virtual extern int SpanSizeMB
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x105)]
+        public virtual extern eIMAGE_COMPRESSION Compression
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x106)]
+        public virtual extern eIMAGE_ENCRYPTION Encryption
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x108)]
+        public virtual extern eIMAGE_TRIGGERED_TYPE Triggered
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x301)]
+        public virtual extern object Task
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        [DispId(0x302)]
+        public virtual extern string ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(0x303), IndexerName("CommandFile")]
+        public virtual extern CommandFile this[[MarshalAs(UnmanagedType.BStr)] string Which]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(0x304)]
+        public virtual extern bool VerifyImage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x308)]
+        public virtual extern object IncrementalTask
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        [DispId(0x309)]
+        public virtual extern object Volumes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [DispId(0x30c)]
+        public virtual extern bool Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x30d)]
+        public virtual extern string DisplayName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(0x30e)]
+        public virtual extern object Constants
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        [DispId(0x30f)]
+        public virtual extern bool IncrementalSupport
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x310)]
+        public virtual extern int Quota
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x311)]
+        public virtual extern bool SmartSector
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x312)]
+        public virtual extern bool SkipBadSectors
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x313)]
+        public virtual extern string Password
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(0x314)]
+        public virtual extern string EncryptedPassword
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(0x315)]
+        public virtual extern bool RunOnce
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x316)]
+        public virtual extern int BaseIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x317)]
+        public virtual extern int IncrementalIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x319)]
+        public virtual extern bool PasswordProtected
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(0x31a)]
+        public virtual extern object EventMonitors
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [DispId(0x31c)]
+        public virtual extern bool ForceNextBase
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x31d)]
+        public virtual extern eCONSOLIDATE_FREQUENCY ConsolidateFrequency
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x31e)]
+        public virtual extern DateTime LastConsolidate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x31f)]
+        public virtual extern bool Valid
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [param: In]
+            set;
+        }
+
+        /// <summary>
         /// IImageDef carries a subset of the job surface: description, reason, type, span size,
         /// compression, encryption, triggering and validation. This class has no fields, so its
         /// accessors and the same-named IImageJob members all go to the one native object.

@@ -600,7 +600,7 @@ namespace SellaVia
     #region interface ICommandFile
     /// <summary>
     /// ICommandFile derives from no declared COM interface, so its vtable starts straight after the
-    /// IDispatch slots with Validate.
+    /// IDispatch slots with Name.
     /// </summary>
     [ComImport()]
     [Guid("A7DE293B-E5DF-47BD-AC60-151E7D6B13B2")]
@@ -608,6 +608,60 @@ namespace SellaVia
     public interface ICommandFile {
 
         #region ICommandFile
+        // Member Name of Interface ICommandFile
+        [DispId(2049)]
+        string Name {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(2049)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [DispId(2049)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        // Member Filename of Interface ICommandFile
+        [DispId(2050)]
+        string Filename {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(2050)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [DispId(2050)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        // Member Folder of Interface ICommandFile
+        [DispId(2051)]
+        string Folder {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(2051)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [DispId(2051)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        // Member Timeout of Interface ICommandFile
+        [DispId(2052)]
+        int Timeout {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [DispId(2052)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [DispId(2052)]
+            [param: In()]
+            set;
+        }
+
         // Member Validate of Interface ICommandFile
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(2053)]

@@ -251,6 +251,14 @@ namespace SellaVia {
             set;
         }
         
+        /// <summary>
+        /// The ID is sent as a BSTR, and the engine returns a VARIANT_BOOL that interop converts to
+        /// bool.
+        /// </summary>
+        [DispId(8983)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsID([In()] [MarshalAs(UnmanagedType.BStr)] string ID);
+        
         [DispId(8982)]
         string GenericID {
             [return: MarshalAs(UnmanagedType.BStr)]
@@ -261,14 +269,6 @@ namespace SellaVia {
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
-        
-        /// <summary>
-        /// The ID is sent as a BSTR, and the engine returns a VARIANT_BOOL that interop converts to
-        /// bool.
-        /// </summary>
-        [DispId(8983)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        bool IsID([In()] [MarshalAs(UnmanagedType.BStr)] string ID);
         
         [DispId(8984)]
         string UsageType {

@@ -68,18 +68,18 @@ namespace SellaVia {
         [DispId(8981)]
         string HexSourceEncryptedPassword { [MethodImpl(MethodImplOptions.InternalCall)][DispId(8981)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)][DispId(8981)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
-        /// New in this version and fills the DispId gap at 8982 left by IP2vVolumeInfo2. It is
-        /// declared before IsID, and that position is part of the vtable, so it must not be moved.
-        /// </summary>
-        [DispId(8982)]
-        string GenericID { [MethodImpl(MethodImplOptions.InternalCall)][DispId(8982)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)][DispId(8982)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
-
-        /// <summary>
         /// Keeps DispId 8983 from the base interface, so late-bound calls to IsID work through
         /// either version.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8983)]
         bool IsID([In][MarshalAs(UnmanagedType.BStr)] string ID);
+
+        /// <summary>
+        /// New in this version and fills the DispId gap at 8982 left by IP2vVolumeInfo2. As a new
+        /// member it takes the slot after IsID, the last of the base's slots.
+        /// </summary>
+        [DispId(8982)]
+        string GenericID { [MethodImpl(MethodImplOptions.InternalCall)][DispId(8982)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)][DispId(8982)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

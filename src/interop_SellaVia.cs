@@ -200,6 +200,49 @@ namespace SellaVia
     [Guid("CE079F82-C8BA-42C5-93E2-EF6EEAE95DF1")]
     public interface IDisk
     {
+        [DispId(4353)]
+        string ID
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(4353)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [TypeLibFunc((TypeLibFuncFlags.FHidden))]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(4353)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(4354)]
+        ulong Size
+        {
+            [DispId(4354)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [DispId(4354)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(4355)]
+        Segment ExtendedPartition
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [DispId(4355)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            [DispId(4355)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(4356)]
+        object Segments
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [DispId(4356)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+        }
+
         /// <summary>
         /// FHidden only hides this member from type browsers. It stays callable through both the
         /// vtable and IDispatch.
@@ -245,16 +288,6 @@ namespace SellaVia
             [MethodImpl(MethodImplOptions.InternalCall)] set;
         }
 
-        [DispId(4358)]
-        ulong SectorCount
-        {
-            [DispId(4358)]
-            [MethodImpl(MethodImplOptions.InternalCall)] get;
-            [param: In()]
-            [DispId(4358)]
-            [MethodImpl(MethodImplOptions.InternalCall)] set;
-        }
-
         [DispId(4355)]
         Segment ExtendedPartition
         {
@@ -282,12 +315,22 @@ namespace SellaVia
         /// <summary>
         /// AddSegment is declared again here so that IDisk2 keeps its base member in its own
         /// vtable. A ComImport interface gets no slots from its base, so this entry must stay
-        /// between Segments and SectorSize, in the order the native vtable expects.
+        /// between Segments and SectorCount, in the order the native vtable expects.
         /// </summary>
         [TypeLibFunc((TypeLibFuncFlags.FHidden))]
         [DispId(4357)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AddSegment([MarshalAs(UnmanagedType.Interface)] Segment Segment);
+
+        [DispId(4358)]
+        ulong SectorCount
+        {
+            [DispId(4358)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [DispId(4358)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
 
         [DispId(4359)]
         uint SectorSize
@@ -375,6 +418,67 @@ namespace SellaVia
     [Guid("578A26CB-290A-4761-A265-420516474A9B")]
     public interface IESXLocation : IFolderLocation
     {
+        [DispId(3073)]
+        string Name
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3073)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3073)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(3074)]
+        string DisplayName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3074)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [TypeLibFunc((TypeLibFuncFlags.FHidden))]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3074)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(3075)]
+        string NextFilename
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3075)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+        }
+
+        [DispId(3076)]
+        string DisplayFilename
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3076)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+        }
+
+        [DispId(3077)]
+        bool SupportsCountQuota
+        {
+            [DispId(3077)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [DispId(3077)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(3078)]
+        bool SupportsSizeQuota
+        {
+            [DispId(3078)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [DispId(3078)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
         /// <summary>
         /// Member bodies are supplied by the runtime through COM because of ComImport and
         /// InternalCall. No managed implementation exists behind them.
@@ -404,10 +508,133 @@ namespace SellaVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Delete();
 
+        [DispId(3084)]
+        bool SupportsRemote
+        {
+            [DispId(3084)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [DispId(3084)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(3329)]
+        string Path
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3329)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3329)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(3330)]
+        string FileSpec
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3330)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3330)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(3331)]
+        string Extension
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3331)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(3331)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(9729)]
+        string Server
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9729)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9729)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(9730)]
+        string Username
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9730)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9730)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(9731)]
+        string Password
+        {
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9731)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(9732)]
+        string EncryptedPassword
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9732)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9732)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(9733)]
+        string ServerKey
+        {
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9733)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(9734)]
+        string EncryptedKey
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9734)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9734)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
+        [DispId(9735)]
+        string DisplayPath
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9735)]
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispId(9735)]
+            [MethodImpl(MethodImplOptions.InternalCall)] set;
+        }
+
         /// <summary>
-        /// UpdateServerKey uses DispId 9736, outside the 3079 to 3083 range used by the other
-        /// members here. The number must be kept exactly as it is, not renumbered to fit that
-        /// sequence.
+        /// UpdateServerKey uses DispId 9736, after the server members' 9729 to 9735. The number must
+        /// be kept exactly as it is, not renumbered to fit another sequence.
         /// </summary>
         [DispId(9736)]
         [MethodImpl(MethodImplOptions.InternalCall)]
